@@ -1,0 +1,1 @@
+CREATE TABLE TableActiveX (时间 DATETIME, 激活码 TEXT);
